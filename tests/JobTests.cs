@@ -198,6 +198,7 @@ namespace Data.Tests
                     child.TeamSize = i * 10;
                     context.AddToSportRankings(SportRanking.CreateSportRanking(Make.Number(), child.SportID, "2024", "TOP8"));
                 }
+                context.AddToSportRankings(SportRanking.CreateSportRanking(Make.Number(), parent.SportID, "2024", "TOP8"));
                 context.SaveChanges();
                 parentId = parent.SportID;
             }
@@ -209,15 +210,16 @@ namespace Data.Tests
                 Assert.Equal(4L, sports.LongCount());
                 Assert.True(sports.Any(s => s.TeamSize > 25));
                 Assert.False(sports.Any(s => s.TeamSize > 30));
-                Assert.Equal((60, 3, 1.5), (sports.Sum(s => s.TeamSize), sports.Max(s => s.StylingCode), sports.Average(s => s.StylingCode)));
+                Assert.Equal(new[] { 0, 1 }, sports.Where(s => s.StylingCode < 2 || s.TeamSize == null).Select(s => s.StylingCode).Distinct().OrderBy(c => c));
+                Assert.Equal((60, 0, 3, 1.5), (sports.Sum(s => s.TeamSize), sports.Min(s => s.StylingCode), sports.Max(s => s.StylingCode), sports.Average(s => s.StylingCode)));
+                Assert.Equal("SPORT/" + code.Length, sports.Where(s => s.SportID == parentId).Select(s => s.Name_EN.ToLower().Substring(0, 6).Trim().ToUpper() + "/" + s.SportCode.Length).Single());
                 var projected = sports.Where(s => s.SportID != parentId).OrderBy(s => s.StylingCode)
                     .Select(s => new { s.StylingCode, Parent = s.Sport2.SportID, Rankings = s.SportRankings.Count() }).ToList();
                 Assert.Equal(new[] { (1, parentId, 1), (2, parentId, 1), (3, parentId, 1) }, projected.Select(p => (p.StylingCode, p.Parent, p.Rankings)));
 
                 context.ContextOptions.LazyLoadingEnabled = false;
-                var included = context.Sports.Include("ChildSports").Include("ChildSports.SportRankings").Single(s => s.SportID == parentId);
-                Assert.Equal(4, included.ChildSports.Count);
-                Assert.Equal(3, included.ChildSports.Sum(c => c.SportRankings.Count));
+                var included = context.Sports.Include("ChildSports").Include("SportRankings").Single(s => s.SportID == parentId);
+                Assert.Equal((4, 1), (included.ChildSports.Count, included.SportRankings.Count));
 
                 var entitySql = context.CreateQuery<Sport>("SELECT VALUE s FROM OTPTESTEntities.Sports AS s WHERE s.SportCode = @code AND s.TeamSize > 15 ORDER BY s.StylingCode DESC", new ObjectParameter("code", code));
                 Assert.Equal(new[] { 3, 2 }, entitySql.Select(s => s.StylingCode));

@@ -64,5 +64,5 @@ using (var context = new OTPTESTEntities())
 
 using (var context = new OTPTESTEntities())
 {
-    Console.WriteLine($"{context.Sports.Single(s => s.SportID == "SWM").Comments}; rankings left: {context.SportRankings.Count()}");
+    Console.WriteLine($"Read back: SWM's comments \"{context.Sports.Single(s => s.SportID == "SWM").Comments}\", rankings left: {context.SportRankings.Count()}.");
 }

@@ -49,17 +49,14 @@ namespace Npgsql
             [DbExpressionKind.And] = "AND", [DbExpressionKind.Or] = "OR",
             [DbExpressionKind.Plus] = "+", [DbExpressionKind.Minus] = "-", [DbExpressionKind.Multiply] = "*",
             [DbExpressionKind.Divide] = "/", [DbExpressionKind.Modulo] = "%",
-            [DbExpressionKind.UnionAll] = "UNION ALL", [DbExpressionKind.Intersect] = "INTERSECT", [DbExpressionKind.Except] = "EXCEPT",
         };
 
         // EF's canonical functions: {0}, {1}, ... are the arguments.
         private static readonly Dictionary<string, string> Functions = new Dictionary<string, string>
         {
             ["ToUpper"] = "upper({0})", ["ToLower"] = "lower({0})",
-            ["Trim"] = "btrim({0})", ["LTrim"] = "ltrim({0})", ["RTrim"] = "rtrim({0})",
-            ["Length"] = "char_length({0})", ["Substring"] = "substr({0}, {1}, {2})", ["Concat"] = "({0} || {1})",
-            ["IndexOf"] = "strpos({1}, {0})", ["Contains"] = "(strpos({0}, {1}) > 0)",
-            ["StartsWith"] = "starts_with({0}, {1})", ["EndsWith"] = "(right({0}, char_length({1})) = {1})",
+            ["Trim"] = "btrim({0})", ["Length"] = "char_length({0})", ["Substring"] = "substr({0}, {1}, {2})",
+            ["Concat"] = "({0} || {1})", ["IndexOf"] = "strpos({1}, {0})",
         };
 
         private static readonly Dictionary<string, string> Aggregates = new Dictionary<string, string>
@@ -89,7 +86,7 @@ namespace Npgsql
                 case DbQueryCommandTree query:
                     var result = Rel(query.Query);
                     var alias = NewName("t");
-                    return $"SELECT {string.Join(", ", Bind(result.Shape, alias).Leaves())} FROM {result.From} AS {alias}{OrderBy(result, alias)}";
+                    return $"SELECT {string.Join(", ", Bind(result.Shape, alias).Leaves())} FROM {result.From} AS {alias}{OrderBy(result.Order, alias)}";
                 case DbInsertCommandTree insert:
                     var into = Target(insert.Target, out var insertAlias);
                     var clauses = insert.SetClauses.Cast<DbSetClause>().ToList();
@@ -133,7 +130,7 @@ namespace Npgsql
                     var alias = Open(filter.Input.VariableName, input);
                     var predicate = Sql(filter.Predicate);
                     Close();
-                    return new Relation($"(SELECT * FROM {input.From} AS {alias} WHERE {predicate}{OrderBy(input, alias)})", input.Shape, input.Order);
+                    return new Relation($"(SELECT * FROM {input.From} AS {alias} WHERE {predicate}{OrderBy(input.Order, alias)})", input.Shape, input.Order);
                 }
                 case DbProjectExpression project:
                 {
@@ -143,7 +140,7 @@ namespace Npgsql
                     var shape = Columns(Eval(project.Projection), columns);
                     Close();
                     columns.AddRange(input.Order.Select(o => $"{alias}.{Quote(o.Column)} AS {Quote(o.Column)}"));
-                    return new Relation($"(SELECT {string.Join(", ", columns)} FROM {input.From} AS {alias}{OrderBy(input, alias)})", shape, input.Order);
+                    return new Relation($"(SELECT {string.Join(", ", columns)} FROM {input.From} AS {alias}{OrderBy(input.Order, alias)})", shape, input.Order);
                 }
                 case DbSortExpression sort:
                     return Sorted(sort.Input, sort.SortOrder, "");
@@ -153,7 +150,7 @@ namespace Npgsql
                 {
                     var input = Rel(limit.Argument);
                     var alias = NewName("t");
-                    return new Relation($"(SELECT * FROM {input.From} AS {alias}{OrderBy(input, alias)} LIMIT {Sql(limit.Limit)})", input.Shape, input.Order);
+                    return new Relation($"(SELECT * FROM {input.From} AS {alias}{OrderBy(input.Order, alias)} LIMIT {Sql(limit.Limit)})", input.Shape, input.Order);
                 }
                 case DbDistinctExpression distinct:
                 {
@@ -163,10 +160,9 @@ namespace Npgsql
                     var shape = Columns(Bind(input.Shape, alias), columns);
                     return new Relation($"(SELECT DISTINCT {string.Join(", ", columns)} FROM {input.From} AS {alias})", shape);
                 }
-                case DbJoinExpression join:
+                case DbJoinExpression join when join.ExpressionKind != DbExpressionKind.FullOuterJoin:
                 {
-                    var kind = join.ExpressionKind == DbExpressionKind.InnerJoin ? "INNER JOIN"
-                        : join.ExpressionKind == DbExpressionKind.LeftOuterJoin ? "LEFT OUTER JOIN" : "FULL OUTER JOIN";
+                    var kind = join.ExpressionKind == DbExpressionKind.InnerJoin ? "INNER JOIN" : "LEFT OUTER JOIN";
                     var left = Rel(join.Left.Expression);
                     var right = Rel(join.Right.Expression);
                     var leftAlias = Open(join.Left.VariableName, left);
@@ -176,13 +172,6 @@ namespace Npgsql
                     Close();
                     return Joined(new[] { join.Left, join.Right }, new[] { leftAlias, rightAlias }, new[] { left, right },
                         $"{left.From} AS {leftAlias} {kind} {right.From} AS {rightAlias} ON {condition}");
-                }
-                case DbCrossJoinExpression crossJoin:
-                {
-                    var inputs = crossJoin.Inputs.Select(i => Rel(i.Expression)).ToArray();
-                    var aliases = inputs.Select(i => NewName("t")).ToArray();
-                    return Joined(crossJoin.Inputs, aliases, inputs,
-                        string.Join(" CROSS JOIN ", inputs.Select((input, i) => $"{input.From} AS {aliases[i]}")));
                 }
                 case DbApplyExpression apply:
                 {
@@ -215,17 +204,17 @@ namespace Npgsql
                     var grouping = keyColumns == 0 ? "" : " GROUP BY " + string.Join(", ", Enumerable.Range(1, keyColumns));
                     return new Relation($"(SELECT {string.Join(", ", columns)} FROM {input.From} AS {alias}{grouping})", shape);
                 }
-                case DbBinaryExpression setOperation when Operators.TryGetValue(setOperation.ExpressionKind, out var setOperator) && setOperation.ResultType.EdmType is CollectionType:
+                case DbUnionAllExpression union:
                 {
-                    var left = Rel(setOperation.Left);
-                    var right = Rel(setOperation.Right);
+                    var left = Rel(union.Left);
+                    var right = Rel(union.Right);
                     var leftAlias = NewName("t");
                     var rightAlias = NewName("t");
                     var leftColumns = new List<string>();
                     var shape = Columns(Bind(left.Shape, leftAlias), leftColumns);
                     var names = shape.Leaves().ToList();
                     var rightColumns = Bind(right.Shape, rightAlias).Leaves().Select((sql, i) => $"{sql} AS {Quote(names[i])}");
-                    return new Relation($"(SELECT {string.Join(", ", leftColumns)} FROM {left.From} AS {leftAlias} {setOperator} " +
+                    return new Relation($"(SELECT {string.Join(", ", leftColumns)} FROM {left.From} AS {leftAlias} UNION ALL " +
                         $"SELECT {string.Join(", ", rightColumns)} FROM {right.From} AS {rightAlias})", shape);
                 }
                 case DbNewInstanceExpression collection when collection.ResultType.EdmType is CollectionType type:
@@ -250,8 +239,8 @@ namespace Npgsql
             var order = keys.Select(k => (Column: NewName("o"), Descending: !k.Ascending, Sql: Sql(k.Expression))).ToList();
             Close();
             var columns = string.Concat(order.Select(o => $", {o.Sql} AS {Quote(o.Column)}"));
-            var sorted = new Relation(null, input.Shape, order.Select(o => (o.Column, o.Descending)).ToList());
-            return new Relation($"(SELECT {alias}.*{columns} FROM {input.From} AS {alias}{OrderBy(sorted, null)}{suffix})", input.Shape, sorted.Order);
+            var sorted = order.Select(o => (o.Column, o.Descending)).ToList();
+            return new Relation($"(SELECT {alias}.*{columns} FROM {input.From} AS {alias}{OrderBy(sorted, null)}{suffix})", input.Shape, sorted);
         }
 
         private Relation Joined(IList<DbExpressionBinding> bindings, string[] aliases, Relation[] inputs, string from)
@@ -366,8 +355,8 @@ namespace Npgsql
 
         private static Value Bind(Value shape, string alias) => shape.Map(column => $"{alias}.{Quote(column)}");
 
-        private static string OrderBy(Relation input, string alias) => input.Order.Count == 0 ? ""
-            : " ORDER BY " + string.Join(", ", input.Order.Select(o => (alias == null ? "" : alias + ".") + Quote(o.Column) + (o.Descending ? " DESC" : "")));
+        private static string OrderBy(List<(string Column, bool Descending)> order, string alias) => order.Count == 0 ? ""
+            : " ORDER BY " + string.Join(", ", order.Select(o => (alias == null ? "" : alias + ".") + Quote(o.Column) + (o.Descending ? " DESC" : "")));
 
         private string NewName(string prefix) => prefix + _names++;
 
