@@ -12,7 +12,7 @@ namespace Npgsql
 {
     internal sealed class NpgsqlProviderManifest : DbXmlEnabledProviderManifest
     {
-        internal static readonly Dictionary<PrimitiveTypeKind, (string Name, DbType DbType)> StoreTypes = new Dictionary<PrimitiveTypeKind, (string, DbType)>
+        private static readonly Dictionary<PrimitiveTypeKind, (string Name, DbType DbType)> StoreTypes = new Dictionary<PrimitiveTypeKind, (string, DbType)>
         {
             [PrimitiveTypeKind.String] = ("text", DbType.String),
             [PrimitiveTypeKind.Int32] = ("int4", DbType.Int32),
