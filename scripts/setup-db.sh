@@ -20,4 +20,4 @@ psql_admin -c "DROP ROLE IF EXISTS $user"
 psql_admin -c "CREATE ROLE $user LOGIN PASSWORD '$password'"
 psql_admin -c "CREATE DATABASE $db OWNER $user"
 PGPASSWORD=$password psql -X -q -v ON_ERROR_STOP=1 -h localhost -U "$user" -d "$db" \
-    -f "$here/src/LibraryData/OTPTESTModel.sql"
+    -f "$here/src/Data/OTPTESTModel.sql"
