@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Data.Tests
 {
-    // The rules and error paths that the jobs rest on.
+    // The rules and error paths that those uses rest on.
     public class ErrorPathTests
     {
         [Fact]

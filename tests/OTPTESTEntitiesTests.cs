@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Data.Tests
 {
-    // One test a job of the data layer, through OTPTESTEntities against PostgreSQL.
-    public class JobTests
+    // One test for each use of the data layer, through OTPTESTEntities against PostgreSQL.
+    public class OTPTESTEntitiesTests
     {
         [Fact]
         public void Connects_by_config_name_connection_string_and_EntityConnection()
