@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Data.Tests
 {
-    // The rules and error paths that those uses rest on.
+    // The rules and error paths that the data layer's uses rest on.
     public class ErrorPathTests
     {
         [Fact]
